@@ -40,6 +40,7 @@ namespace GPIOManager
             this.button_PWM_Hinzufuegen = new System.Windows.Forms.Button();
             this.dataGridView_PWM = new System.Windows.Forms.DataGridView();
             this.button_Lesen = new System.Windows.Forms.Button();
+            this.button_Info = new System.Windows.Forms.Button();
             this.label_Status = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView_GPIO)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Kanal)).BeginInit();
@@ -167,6 +168,14 @@ namespace GPIOManager
             this.button_Lesen.Text = "Lesen";
             this.button_Lesen.Click += new System.EventHandler(this.button_Lesen_Click);
             // 
+            // button_Info
+            // 
+            this.button_Info.Location = new System.Drawing.Point(120, 400);
+            this.button_Info.Name = "button_Info";
+            this.button_Info.Size = new System.Drawing.Size(100, 25);
+            this.button_Info.Text = "Info";
+            this.button_Info.Click += new System.EventHandler(this.button_Info_Click);
+            // 
             // label_Status
             // 
             this.label_Status.AutoSize = true;
@@ -193,6 +202,7 @@ namespace GPIOManager
             this.Controls.Add(this.button_PWM_Hinzufuegen);
             this.Controls.Add(this.dataGridView_PWM);
             this.Controls.Add(this.button_Lesen);
+            this.Controls.Add(this.button_Info);
             this.Controls.Add(this.label_Status);
             this.Name = "Main_Form";
             this.Text = "GPIOManager";
@@ -226,6 +236,7 @@ namespace GPIOManager
         private System.Windows.Forms.Button button_PWM_Hinzufuegen;
         private System.Windows.Forms.DataGridView dataGridView_PWM;
         private System.Windows.Forms.Button button_Lesen;
+        private System.Windows.Forms.Button button_Info;
         private System.Windows.Forms.Label label_Status;
     }
 }

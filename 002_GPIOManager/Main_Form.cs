@@ -104,5 +104,13 @@ namespace GPIOManager
                 pwm.Frequency = drvLib_App.GPIO_Get_PWM_Frequency(GPIO_Regs, pwm.GPIO_Nr);
             }
         }
+
+        private void button_Info_Click(object sender, EventArgs e)
+        {
+            using (About_Box about_Box = new About_Box())
+            {
+                about_Box.ShowDialog(this);
+            }
+        }
     }
 }
