@@ -76,7 +76,7 @@ namespace GPIOManager
             // Same pattern; an empty string when no company is set.
             get
             {
-                String strBeschreibung_Inhalt = string.Empty;
+                String strCompany_Inhalt = string.Empty;
 
                 //how to get the Name of the (this)Assembly entry by entry
                 Assembly asm = Assembly.GetExecutingAssembly();
@@ -88,11 +88,11 @@ namespace GPIOManager
                     {
                         if (customAttributes.Length > 0)
                         {
-                            strBeschreibung_Inhalt = ((AssemblyCompanyAttribute)customAttributes[0]).Company;
+                            strCompany_Inhalt = ((AssemblyCompanyAttribute)customAttributes[0]).Company;
                         }
                     }
                 }
-                return strBeschreibung_Inhalt;
+                return strCompany_Inhalt;
             }
         }
 
@@ -105,7 +105,7 @@ namespace GPIOManager
             // Same pattern; an empty string when no product name is set.
             get
             {
-                String strBeschreibung_Inhalt = string.Empty;
+                String strProduct_Inhalt = string.Empty;
 
                 //how to get the Name of the (this)Assembly entry by entry
                 Assembly asm = Assembly.GetExecutingAssembly();
@@ -117,11 +117,11 @@ namespace GPIOManager
                     {
                         if (customAttributes.Length > 0)
                         {
-                            strBeschreibung_Inhalt = ((AssemblyProductAttribute)customAttributes[0]).Product;
+                            strProduct_Inhalt = ((AssemblyProductAttribute)customAttributes[0]).Product;
                         }
                     }
                 }
-                return strBeschreibung_Inhalt;
+                return strProduct_Inhalt;
             }
         }
 
@@ -134,7 +134,7 @@ namespace GPIOManager
             // Same pattern; the text is returned exactly as written in the attribute.
             get
             {
-                String strBeschreibung_Inhalt = string.Empty;
+                String strCopyright_Inhalt = string.Empty;
 
                 //how to get the Name of the (this)Assembly entry by entry
                 Assembly asm = Assembly.GetExecutingAssembly();
@@ -146,11 +146,11 @@ namespace GPIOManager
                     {
                         if (customAttributes.Length > 0)
                         {
-                            strBeschreibung_Inhalt = ((AssemblyCopyrightAttribute)customAttributes[0]).Copyright;
+                            strCopyright_Inhalt = ((AssemblyCopyrightAttribute)customAttributes[0]).Copyright;
                         }
                     }
                 }
-                return strBeschreibung_Inhalt;
+                return strCopyright_Inhalt;
             }
         }
 
@@ -163,7 +163,7 @@ namespace GPIOManager
             // Same pattern; an empty string when no trademark is set.
             get
             {
-                String strBeschreibung_Inhalt = string.Empty;
+                String strTrademark_Inhalt = string.Empty;
 
                 //how to get the Name of the (this)Assembly entry by entry
                 Assembly asm = Assembly.GetExecutingAssembly();
@@ -175,11 +175,11 @@ namespace GPIOManager
                     {
                         if (customAttributes.Length > 0)
                         {
-                            strBeschreibung_Inhalt = ((AssemblyTrademarkAttribute)customAttributes[0]).Trademark;
+                            strTrademark_Inhalt = ((AssemblyTrademarkAttribute)customAttributes[0]).Trademark;
                         }
                     }
                 }
-                return strBeschreibung_Inhalt;
+                return strTrademark_Inhalt;
             }
         }
 
